@@ -15,7 +15,7 @@ namespace de_rentarix_freminder
 {
     static class Freeminder
     {
-        static string FltrFileSpecs;
+        static string FltrFileSpecs = @"^*.doc*$|^*.pdf$";
         
         static string StartDirectory;
 
@@ -47,7 +47,7 @@ namespace de_rentarix_freminder
 
         static bool chkFilterFileSize = false;
 
-        static int FltrFileSize;
+        static long FltrFileSize;
 
         static string FltrFileSizeRel;
 
@@ -258,9 +258,9 @@ namespace de_rentarix_freminder
             return true;
         }
 
-        private static int convertToNumOfBytes(string FSValAndUnitMixed)
+        private static long convertToNumOfBytes(string FSValAndUnitMixed)
         {
-            int xVal = 1;
+            long xVal = 1;
             string   xUnitCode = "KB";
 
             string pattern = @"(\S*) *(TB|GB|MB|KB|Bytes)";
@@ -275,9 +275,9 @@ namespace de_rentarix_freminder
                 foreach (Match m in mc)
                 {
 
-                    // Int16.Parse limits the number to -32768..32767 and throws on anything else;
-                    // the throw reaches the catch in CheckCmdLineArguments.
-                    xVal = Int16.Parse(m.Groups[1].Value.Trim());
+                    // Int64.Parse throws on anything but a whole number; the throw reaches the
+                    // catch in CheckCmdLineArguments.
+                    xVal = Int64.Parse(m.Groups[1].Value.Trim());
                     xUnitCode = m.Groups[2].Value.Trim();
                 }
             }
@@ -286,18 +286,14 @@ namespace de_rentarix_freminder
             // Example: "5 MB" gives 5 * 1024 * 1024 = 5242880.
             switch (xUnitCode.ToUpper())
             {
-                case "BYTES": return Convert.ToInt32(xVal);
-                case "KB": return Convert.ToInt32(xVal * 1024);
-                case "MB": return Convert.ToInt32(xVal * 1024 * 1024);
-                // The product is computed in int, so for 2 GB or more it exceeds the int range
-                // before conversion.
-                case "GB": return Convert.ToInt32(xVal * 1024 * 1024 * 1024);
-                // The product here is long, and Convert.ToInt32 throws OverflowException for any
-                // value above int.MaxValue.
-                case "TB": return Convert.ToInt32(xVal * ((long) 1024 * 1024 * 1024 * 1024));
+                case "BYTES": return Convert.ToInt64(xVal);
+                case "KB": return Convert.ToInt64(xVal * 1024);
+                case "MB": return Convert.ToInt64(xVal * 1024 * 1024);
+                case "GB": return Convert.ToInt64(xVal * 1024 * 1024 * 1024);
+                case "TB": return Convert.ToInt64(xVal * ((long) 1024 * 1024 * 1024 * 1024));
             }
 
-            return Convert.ToInt32(xVal);
+            return Convert.ToInt64(xVal);
         }
 
         static DateTime cvIsoDateToDateTime(string IsoDate)
@@ -374,10 +370,7 @@ namespace de_rentarix_freminder
 
             FileInfo fileToProcess = new FileInfo(path);
 
-            // The value from -files is always overwritten here, so the extension filter used per
-            // file never depends on the command line; the pattern is matched against the full
-            // path.
-            FltrFileSpecs = @"^*.doc*$|^*.pdf$";
+            // The pattern is matched against the full path.
 
             string pattern = FltrFileSpecs;
 
