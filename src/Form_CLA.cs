@@ -118,6 +118,7 @@ namespace de_rentarix_freminder
         dateTimePicker_TimeOfCreation.Text = Properties.Settings.Default.fDTP_RelTOC;
         checkBox_filterTimeOfLastAccess.Checked = Properties.Settings.Default.fcheckTLA;
         comboBox_RelTimeOfLastAccess.Text = Properties.Settings.Default.fCB_RelTLA;
+        dateTimePicker_TimeOfLastAccess.Text = Properties.Settings.Default.fDTP_RelTLA;
         checkBox_filterFileSize.Checked = Properties.Settings.Default.fcheckFS;
         comboBox_RelFileSize.Text = Properties.Settings.Default.fCB_RelFS;
         textBox_FileSize.Text = Properties.Settings.Default.fFS;
@@ -183,7 +184,7 @@ namespace de_rentarix_freminder
           case "≤" :
               return "<=";
           case "=":
-              return "=";
+              return "==";
       }
       return "";
     }
@@ -303,6 +304,7 @@ namespace de_rentarix_freminder
         listBox_filter_file_extensions.SelectedIndex);
       button_remove_file_extension.Enabled
         = (listBox_filter_file_extensions.SelectedIndex > -1);
+      refreshCLP();
     }
 
     private void button_add_file_extension_Click(object sender, EventArgs e)
@@ -452,8 +454,10 @@ namespace de_rentarix_freminder
     private void button_Run_Click(object sender, EventArgs e)
     {
       // Settings are saved first because Application.Exit follows right after the new process
-      // starts.
+      // starts. The options are built again, since date pickers give no text before they are
+      // shown, so those that the constructor restored may be incomplete.
       saveSettings();
+      refreshCLP();
       // The entry assembly's location is the running executable, so the tool restarts itself with
       // the options built in refreshCLP.
       process_runMySelf.StartInfo.FileName

@@ -1,0 +1,92 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace de_rentarix_freminder.Tests
+{
+    public class FormTests : IDisposable
+    {
+        readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+
+        public FormTests()
+        {
+            // Settings that the tests save go to a folder of their own, not to the user's, and each
+            // test starts from the defaults.
+            string settingsFolder = Path.Combine(Path.GetTempPath(), "freminder-tests");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", settingsFolder);
+            if (Directory.Exists(settingsFolder))
+            {
+                Directory.Delete(settingsFolder, true);
+            }
+            Properties.Settings.Default.Reload();
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentUICulture = uiCulture;
+        }
+
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls[name];
+        }
+
+        [Fact]
+        public void AssistantBuildsTheCommandLineFromItsFields()
+        {
+            using (Form_CLA form = new Form_CLA())
+            {
+                form.Show();
+                Find<CheckBox>(form, "checkBox_PreviewCL").Checked = true;
+                Button run = Find<Button>(form, "button_Run");
+                Find<CheckBox>(form, "checkBox_doEmailToRecipient").Checked = true;
+                Find<TextBox>(form, "textBox_emailRecipient").Text = "user@example.org";
+                Assert.False(run.Enabled);
+                Find<TextBox>(form, "textBox_in_directory").Text = "/data/docs";
+                Assert.True(run.Enabled);
+                Find<CheckBox>(form, "checkBox_doEmailToAdmin").Checked = true;
+                Find<TextBox>(form, "textBox_emailAdmin").Text = "admin@example.org";
+                foreach (string extension in new[] { "*.txt", "*.txt", "*.log" })
+                {
+                    Find<TextBox>(form, "textBox_new_file_extension").Text = extension;
+                    Find<Button>(form, "button_add_file_extension").PerformClick();
+                }
+                Find<CheckBox>(form, "checkBox_filterFileSize").Checked = true;
+                Find<ComboBox>(form, "comboBox_RelFileSize").SelectedItem = "=";
+                Find<TextBox>(form, "textBox_FileSize").Text = "5";
+                Find<ComboBox>(form, "comboBox_FileSizeUnit").SelectedItem = "MB";
+                Find<CheckBox>(form, "checkBox_filterTimeOfCreation").Checked = true;
+                Find<ComboBox>(form, "comboBox_RelTimeOfCreation").SelectedItem = "≤";
+                Find<DateTimePicker>(form, "dateTimePicker_TimeOfCreation").Value = new DateTime(2024, 1, 31, 12, 0, 0);
+                Find<ListBox>(form, "listBox_filter_file_extensions").SelectedItem = "*.log";
+                Find<Button>(form, "button_remove_file_extension").PerformClick();
+
+                string options = " -dir=/data/docs -files={*.pdf;*.txt} -eu=user@example.org -ea=admin@example.org"
+                    + " -fcd={<= 2024-01-31 12:00:00} -fs={== 5 MB}";
+                Assert.Equal(options, form.MyOptions);
+                Assert.Equal("freminder.exe " + options, form.CmdLine.textBox_CommandLine.Text);
+                Assert.True(form.CmdLine.Visible);
+            }
+        }
+
+        [Fact]
+        public void AssistantRestoresTheSavedFields()
+        {
+            Properties.Settings.Default.fRootDirectory = "/data/docs";
+            Properties.Settings.Default.fcheckTLA = true;
+            Properties.Settings.Default.fCB_RelTLA = "≥";
+            Properties.Settings.Default.fDTP_RelTLA = "2023-05-06 07:08:09";
+
+            using (Form_CLA form = new Form_CLA())
+            {
+                Assert.Equal("/data/docs", Find<TextBox>(form, "textBox_in_directory").Text);
+                Assert.True(Find<CheckBox>(form, "checkBox_filterTimeOfLastAccess").Checked);
+                Assert.Equal("≥", Find<ComboBox>(form, "comboBox_RelTimeOfLastAccess").Text);
+                Assert.Equal(new DateTime(2023, 5, 6, 7, 8, 9), Find<DateTimePicker>(form, "dateTimePicker_TimeOfLastAccess").Value);
+            }
+        }
+    }
+}
