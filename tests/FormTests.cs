@@ -88,5 +88,46 @@ namespace de_rentarix_freminder.Tests
                 Assert.Equal(new DateTime(2023, 5, 6, 7, 8, 9), Find<DateTimePicker>(form, "dateTimePicker_TimeOfLastAccess").Value);
             }
         }
+
+        static DialogResult RunSettingsDialog(Action<Form> fill, string button)
+        {
+            using (Form_Einstellungen dialog = new Form_Einstellungen())
+            {
+                dialog.Shown += (sender, e) =>
+                {
+                    fill(dialog);
+                    Find<Button>(dialog, button).PerformClick();
+                };
+                return dialog.ShowDialog();
+            }
+        }
+
+        [Fact]
+        public void SettingsDialogStoresOnOkAndKeepsOnCancel()
+        {
+            Assert.Equal(DialogResult.OK, RunSettingsDialog(dialog =>
+            {
+                Find<TextBox>(dialog, "textBox_SMTPServer").Text = "mail.example.org";
+                Find<TextBox>(dialog, "textBox_SMTPPort").Text = "2525";
+                Find<TextBox>(dialog, "textBox_SenderEMail").Text = "freminder@example.org";
+                Find<TextBox>(dialog, "textBox_SmtpAuthUserName").Text = "user";
+                Find<TextBox>(dialog, "textBox_SmtpAuthPassword").Text = "secret";
+                Find<ComboBox>(dialog, "comboBox_UI_Language").SelectedItem = "de";
+                Find<CheckBox>(dialog, "checkBox_RememberFormData").Checked = false;
+            }, "button_OK"));
+
+            Properties.Settings.Default.Reload();
+            Properties.Settings settings = Properties.Settings.Default;
+            Assert.Equal(new object[] { "mail.example.org", "2525", "freminder@example.org", "user", "secret", "de", false },
+                new object[] { settings.SMTPServer, settings.SMTPPort, settings.SenderEMail, settings.SmtpAuthUserName,
+                    settings.SmtpAuthPassword, settings.UI_Language, settings.RememberFormData });
+
+            Assert.Equal(DialogResult.Cancel, RunSettingsDialog(dialog =>
+            {
+                Assert.Equal("mail.example.org", Find<TextBox>(dialog, "textBox_SMTPServer").Text);
+                Find<TextBox>(dialog, "textBox_SMTPServer").Text = "other.example.org";
+            }, "button_Cancel"));
+            Assert.Equal("mail.example.org", Properties.Settings.Default.SMTPServer);
+        }
     }
 }
