@@ -129,5 +129,17 @@ namespace de_rentarix_freminder.Tests
             }, "button_Cancel"));
             Assert.Equal("mail.example.org", Properties.Settings.Default.SMTPServer);
         }
+
+        [Fact]
+        public void GermanUiLanguageGivesGermanTexts()
+        {
+            Properties.Settings.Default.UI_Language = "de";
+
+            using (Form_CLA form = new Form_CLA())
+            {
+                Assert.Equal("Durchsuchen...", form.Controls["button_chooseDir"].Text);
+            }
+            Assert.Contains("Der Ordner existiert nicht", ProgramRunner.Run("de", "", 0, "-dir=/nonexistent/freminder").Output);
+        }
     }
 }
