@@ -5,7 +5,7 @@ using Xunit;
 
 namespace de_rentarix_freminder.Tests
 {
-    public class CommandLineTests : IClassFixture<SmtpServer>
+    public class CommandLineTests : IClassFixture<SmtpServer>, IDisposable
     {
         readonly SmtpServer smtp;
         readonly string dir = Path.Combine(Path.GetTempPath(), "freminder-" + Guid.NewGuid().ToString("N"));
@@ -14,6 +14,11 @@ namespace de_rentarix_freminder.Tests
         {
             this.smtp = smtp;
             Directory.CreateDirectory(Path.Combine(dir, "sub"));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
         }
 
         string MakeFile(string name, int size)

@@ -102,6 +102,10 @@ namespace de_rentarix_freminder.Tests
         {
             server.Kill();
             server.WaitForExit();
+            if (Directory.Exists(mailDir))
+            {
+                Directory.Delete(mailDir, true);
+            }
         }
     }
 }
