@@ -413,6 +413,11 @@ namespace de_rentarix_freminder
       refreshCLP();
     }
 
+    private void textBox_MessageSubject_TextChanged(object sender, EventArgs e)
+    {
+      refreshCLP();
+    }
+
     private void textBox_in_directory_TextChanged(object sender, EventArgs e)
     {
       enableRunButton();
@@ -1047,6 +1052,7 @@ namespace de_rentarix_freminder
       // 
       resources.ApplyResources(this.textBox_MessageSubject, "textBox_MessageSubject");
       this.textBox_MessageSubject.Name = "textBox_MessageSubject";
+      this.textBox_MessageSubject.TextChanged += new System.EventHandler(this.textBox_MessageSubject_TextChanged);
       this.textBox_MessageSubject.Leave += new System.EventHandler(this.textBox_MessageSubject_Leave);
       // 
       // Form_CLA

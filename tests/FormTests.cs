@@ -63,9 +63,11 @@ namespace de_rentarix_freminder.Tests
                 Find<DateTimePicker>(form, "dateTimePicker_TimeOfCreation").Value = new DateTime(2024, 1, 31, 12, 0, 0);
                 Find<ListBox>(form, "listBox_filter_file_extensions").SelectedItem = "*.log";
                 Find<Button>(form, "button_remove_file_extension").PerformClick();
+                Find<CheckBox>(form, "checkBox_using_MessageSubject").Checked = true;
+                Find<TextBox>(form, "textBox_MessageSubject").Text = "Old files";
 
                 string options = " -dir=/data/docs -files={*.pdf;*.txt} -eu=user@example.org -ea=admin@example.org"
-                    + " -fcd={<= 2024-01-31 12:00:00} -fs={== 5 MB}";
+                    + " -fcd={<= 2024-01-31 12:00:00} -fs={== 5 MB} -sbj={Old files}";
                 Assert.Equal(options, form.MyOptions);
                 Assert.Equal("freminder.exe " + options, form.CmdLine.textBox_CommandLine.Text);
                 Assert.True(form.CmdLine.Visible);
