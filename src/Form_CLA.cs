@@ -209,7 +209,7 @@ namespace de_rentarix_freminder
       else
       {
         // With no extensions listed, all files are selected.
-        x = x + " -files={*.*}";
+        x = x + " -files={*}";
       }
       if (checkBox_search_recursively.Checked)
       {

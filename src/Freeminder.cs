@@ -15,7 +15,7 @@ namespace de_rentarix_freminder
 {
     static class Freeminder
     {
-        static string FltrFileSpecs = @"^*.doc*$|^*.pdf$";
+        static string FltrFileSpecs = @"^.*\.doc.*$|^.*\.pdf$";
         
         static string StartDirectory;
 
@@ -95,8 +95,8 @@ namespace de_rentarix_freminder
             string w = WildCards;
             string[] x;
 
-            // Empty parts, as from a trailing ';', are skipped; each part gets a start anchor and
-            // parts are joined with '|'.
+            // Empty parts, as from a trailing ';', are skipped; each part must match the whole path
+            // and parts are joined with '|'.
             x = w.Split(';'); // ['*.pdf'; '*.doc*']
 
             string retval = "";
@@ -107,15 +107,15 @@ namespace de_rentarix_freminder
             {
                 if (s1.Length > 0 )
                 {
+                    // '*' stands for any text and '?' for one character; all else is literal.
+                    string s2 = Regex.Escape(s1).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
                     if (first == false)
                     {
-                        // The wildcards are kept as written, so '*' and '.' reach the regex with
-                        // their regex meaning.
-                        retval = retval + "|^" + s1;
+                        retval = retval + "|^" + s2;
                     }
                     else
                     {
-                        retval = "^" + s1;
+                        retval = "^" + s2;
                          first = false;
                     }
                 
@@ -598,18 +598,19 @@ namespace de_rentarix_freminder
                 {
                     try
                     {
-                        MailMessage email = new MailMessage(eMailUserAddrFrom, eMailUserAddrTo, introSubject, MessageText);
+                        using (MailMessage email = new MailMessage(eMailUserAddrFrom, eMailUserAddrTo, introSubject, MessageText))
                         // Convert.ToInt32 throws FormatException on a non-numeric port setting,
                         // which this catch does not handle.
-                        SmtpClient emailClient = new SmtpClient(SMTPServer, Convert.ToInt32(SMTPPort));
-
-                        // Credentials
-                        if (SMTPAuthUser.Length > 0)
+                        using (SmtpClient emailClient = new SmtpClient(SMTPServer, Convert.ToInt32(SMTPPort)))
                         {
-                            emailClient.Credentials = new NetworkCredential(SMTPAuthUser, SMTPAuthPassword);
-                        }
+                            // Credentials
+                            if (SMTPAuthUser.Length > 0)
+                            {
+                                emailClient.Credentials = new NetworkCredential(SMTPAuthUser, SMTPAuthPassword);
+                            }
 
-                        emailClient.Send(email);
+                            emailClient.Send(email);
+                        }
 
 
                     }
@@ -699,10 +700,11 @@ namespace de_rentarix_freminder
             }
             else
             {
-                // Parsing errors are reported on the console, but the scan runs anyway with
-                // whatever was set so far.
-                CheckCmdLineArguments(args);
-                runFreeMinder();
+                // Parsing errors are reported on the console, and then nothing is scanned or mailed.
+                if (CheckCmdLineArguments(args))
+                {
+                    runFreeMinder();
+                }
             }
 
             rt1 = DateTime.Now;

@@ -38,6 +38,7 @@ namespace de_rentarix_freminder.Tests
         {
             string[] expected = { MakeFile("a.txt", 2000), MakeFile("b.log", 3000), MakeFile("sub/d.txt", 2500) };
             MakeFile("c.dat", 3000);
+            MakeFile("c.txt.bak", 3000);
             MakeFile("tiny.txt", 10);
 
             Run("-files={*.txt;*.log}", "-r", "-eu=user@example.org", "-ea=admin@example.org",
@@ -102,16 +103,26 @@ namespace de_rentarix_freminder.Tests
             AssertMatches("a.txt", Run("-files={*.txt}"));
         }
 
+        [Fact]
+        public void WithoutFilesThePdfAndDocFilesMatch()
+        {
+            MakeFile("a.pdf", 10);
+            MakeFile("b.docx", 10);
+            MakeFile("c.txt", 10);
+
+            AssertMatches("a.pdf b.docx", Run());
+        }
+
         [Theory]
-        [InlineData("", "-files={*.txt}", "No sender address is set")]
+        [InlineData("", "-files={*.pdf}", "No sender address is set")]
         [InlineData("freminder@example.org", "-files={*.none}", "No matching files found, no mail sent.")]
         [InlineData("freminder@example.org", "-dir=/nonexistent/freminder", "The folder does not exist : /nonexistent/freminder")]
         [InlineData("freminder@example.org", "-fcd={>= yesterday}", "The command line could not be parsed")]
         public void ErrorsAreReportedAndNoMailIsSent(string senderEMail, string arg, string message)
         {
-            MakeFile("a.txt", 10);
+            MakeFile("a.pdf", 10);
 
-            RunResult run = ProgramRunner.Run("en", senderEMail, smtp.Port, "-dir=" + dir, arg, "-eu=user@example.org");
+            RunResult run = ProgramRunner.Run("en", senderEMail, smtp.Port, "-dir=" + dir, "-eu=user@example.org", arg);
 
             Assert.Contains(message, run.Output);
             Assert.Empty(smtp.TakeMails());
