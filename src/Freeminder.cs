@@ -15,7 +15,7 @@ namespace de_rentarix_freminder
 {
     static class Freeminder
     {
-        static string FltrFileSpecs = @"^.*\.doc.*$|^.*\.pdf$";
+        static string FltrFileSpecs = getFileFilterRegEx("*.doc*;*.pdf");
         
         static string StartDirectory;
 
