@@ -137,58 +137,57 @@ namespace de_rentarix_freminder
             }
 
 
-            string chkFltrFileSizeValAndUnitMixed;
+            string argValue;
             try
             {
                 
-                string rightSide = cmdArgsString;
                 // Three alternatives, tried left to right: -name={value with spaces}, -name=value,
                 // and a bare flag such as -r. Groups 1-2, 3-4 and 5 belong to them in that order.
                 string pattern = @"-(\S*)={([^}]*)}|-(\S*)=(\S*)|-([^- ]*)";
                 
                 Regex r = new Regex(pattern);
-                MatchCollection mc = r.Matches(rightSide);
+                MatchCollection mc = r.Matches(cmdArgsString);
 
-                string captchIndicator = null;  // arg-indicator like "-files=<value>" or "-r"
+                string argIndicator = null;  // arg-indicator like "-files=<value>" or "-r"
 
 
                 if (mc.Count > 0)
                 {
                     foreach (Match m in mc)
                     {
-                        captchIndicator = m.Groups[1].Value.Trim().ToLower();
-                        chkFltrFileSizeValAndUnitMixed = m.Groups[2].Value.Trim();
+                        argIndicator = m.Groups[1].Value.Trim().ToLower();
+                        argValue = m.Groups[2].Value.Trim();
 
-                        chkFltrFileSizeValAndUnitMixed = chkFltrFileSizeValAndUnitMixed.Replace("{", "");
-                        chkFltrFileSizeValAndUnitMixed = chkFltrFileSizeValAndUnitMixed.Replace("}", "");
+                        argValue = argValue.Replace("{", "");
+                        argValue = argValue.Replace("}", "");
 
                         // Group 3 is only set by the second alternative, so it overrides the name
                         // and value taken from groups 1 and 2.
                         if (m.Groups[3].Value.Length > 0)
                         {
-                            captchIndicator = m.Groups[3].Value;
-                            chkFltrFileSizeValAndUnitMixed = m.Groups[4].Value;
+                            argIndicator = m.Groups[3].Value;
+                            argValue = m.Groups[4].Value;
                         }
 
                         // A bare flag carries no value; only the name is replaced, and cases that
                         // read the value see the value left over from groups 1 and 2.
                         if (m.Groups[5].Value.Length > 0)
                         {
-                            captchIndicator = m.Groups[5].Value; 
+                            argIndicator = m.Groups[5].Value; 
                         }
 
                         // Names from the braced form are lower-cased, the others are compared as
                         // typed, so "-R" is ignored. Unknown names fall through silently.
-                        switch (captchIndicator)
+                        switch (argIndicator)
                         {
                             case "dir":
-                                StartDirectory = chkFltrFileSizeValAndUnitMixed;
+                                StartDirectory = argValue;
                                 break;
 
                                 
 
                             case "files":
-                                FltrFileSpecs = getFileFilterRegEx(chkFltrFileSizeValAndUnitMixed);               
+                                FltrFileSpecs = getFileFilterRegEx(argValue);               
                                 break;
 
                             case "r":
@@ -196,15 +195,15 @@ namespace de_rentarix_freminder
                                 break;
 
                             case "eu":
-                                EMailUser = chkFltrFileSizeValAndUnitMixed;
+                                EMailUser = argValue;
                                 break;
 
                             case "ea":
-                                EMailAdmin = chkFltrFileSizeValAndUnitMixed;
+                                EMailAdmin = argValue;
                                 break;
 
                             case "fcd":
-                                splitFilterRelAndFilterVal(chkFltrFileSizeValAndUnitMixed, out FltrFileCreationDateRel, out FltrFileCreationDate);
+                                splitFilterRelAndFilterVal(argValue, out FltrFileCreationDateRel, out FltrFileCreationDate);
                                 
                                 FileCreationDate = cvIsoDateToDateTime(FltrFileCreationDate); 
                                                         
@@ -212,7 +211,7 @@ namespace de_rentarix_freminder
                                 break;
 
                             case "fla":
-                                splitFilterRelAndFilterVal(chkFltrFileSizeValAndUnitMixed, out FltrLastAccessTimeRel, out FltrLastAccessTime);
+                                splitFilterRelAndFilterVal(argValue, out FltrLastAccessTimeRel, out FltrLastAccessTime);
                                 
                                 FileAccessDate = cvIsoDateToDateTime(FltrLastAccessTime); 
                                                         
@@ -220,19 +219,19 @@ namespace de_rentarix_freminder
                                 break;
 
                             case "fs":
-                                splitFilterRelAndFilterVal(chkFltrFileSizeValAndUnitMixed, out FltrFileSizeRel, out chkFltrFileSizeValAndUnitMixed);
+                                splitFilterRelAndFilterVal(argValue, out FltrFileSizeRel, out argValue);
 
-                                FltrFileSize = convertToNumOfBytes(chkFltrFileSizeValAndUnitMixed);
+                                FltrFileSize = convertToNumOfBytes(argValue);
 
                                 chkFilterFileSize = true;
                                 break;
 
                             case "sbj":
-                                MessageSubject = chkFltrFileSizeValAndUnitMixed;
+                                MessageSubject = argValue;
                                 break;
 
                             case "msgtpl":
-                                IntroMessage = chkFltrFileSizeValAndUnitMixed;
+                                IntroMessage = argValue;
                                 break;
                         }
 
@@ -240,7 +239,7 @@ namespace de_rentarix_freminder
                 }
                 else
                 {
-                    Console.WriteLine("'" + pattern + "' in '" + rightSide + "' nicht gefunden");
+                    Console.WriteLine("'" + pattern + "' in '" + cmdArgsString + "' nicht gefunden");
                 }
                 ConsoleColor tempCC = Console.ForegroundColor;
 
