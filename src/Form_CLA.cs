@@ -75,11 +75,9 @@ namespace de_rentarix_freminder
 
     private static string getCultureString( string xx )
     {
-      string x = "";
       // Keeps only the first two characters, so a setting of "de-DE" becomes "de". A value shorter
       // than two characters throws here, and the try block in the constructor catches it.
-      x = xx.Substring( 0, 2 );
-      return x;
+      return xx.Substring( 0, 2 );
     }
 
     public Form_CLA()

@@ -82,22 +82,15 @@ namespace de_rentarix_freminder
 
         static String getCultureString(string xx)
         {
-            string strOut = "";
-
             // Throws ArgumentOutOfRangeException for strings shorter than two characters.
-            strOut = xx.Substring(0, 2);
-
-            return strOut; 
+            return xx.Substring(0, 2);
         }
 
         static string getFileFilterRegEx(string WildCards)
         {
-            string w = WildCards;
-            string[] x;
-
             // Empty parts, as from a trailing ';', are skipped; each part must match the whole path
             // and parts are joined with '|'.
-            x = w.Split(';'); // ['*.pdf'; '*.doc*']
+            string[] x = WildCards.Split(';'); // ['*.pdf'; '*.doc*']
 
             string retval = "";
             bool first = true;
@@ -285,20 +278,18 @@ namespace de_rentarix_freminder
             // Example: "5 MB" gives 5 * 1024 * 1024 = 5242880.
             switch (xUnitCode.ToUpper())
             {
-                case "BYTES": return Convert.ToInt64(xVal);
-                case "KB": return Convert.ToInt64(xVal * 1024);
-                case "MB": return Convert.ToInt64(xVal * 1024 * 1024);
-                case "GB": return Convert.ToInt64(xVal * 1024 * 1024 * 1024);
-                case "TB": return Convert.ToInt64(xVal * ((long) 1024 * 1024 * 1024 * 1024));
+                case "BYTES": return xVal;
+                case "KB": return xVal * 1024;
+                case "MB": return xVal * 1024 * 1024;
+                case "GB": return xVal * 1024 * 1024 * 1024;
+                case "TB": return xVal * 1024 * 1024 * 1024 * 1024;
             }
 
-            return Convert.ToInt64(xVal);
+            return xVal;
         }
 
         static DateTime cvIsoDateToDateTime(string IsoDate)
         {
-            DateTime DTOut = new DateTime();
-
             // Expects "yyyy-mm-dd hh:mm:ss", with any number of spaces between date and time; only
             // the first match is used.
             string pattern = @"([0-9]*)-([0-9]*)-([0-9]*) *([0-9]*):([0-9]*):([0-9]*)";
@@ -311,7 +302,7 @@ namespace de_rentarix_freminder
                 foreach (Match m in mc)
                 {
 
-                    DTOut = new DateTime(
+                    return new DateTime(
                     Convert.ToInt32(m.Groups[1].Value), // Year
                     Convert.ToInt32(m.Groups[2].Value), // Month
                     Convert.ToInt32(m.Groups[3].Value), // Day
@@ -319,8 +310,6 @@ namespace de_rentarix_freminder
                     Convert.ToInt32(m.Groups[4].Value), // Hour
                     Convert.ToInt32(m.Groups[5].Value), // Min
                     Convert.ToInt32(m.Groups[6].Value)); // Sec
-
-                    return DTOut; 
                 }
             }
 
@@ -371,9 +360,7 @@ namespace de_rentarix_freminder
 
             // The pattern is matched against the full path.
 
-            string pattern = FltrFileSpecs;
-
-            Regex r = new Regex(pattern);
+            Regex r = new Regex(FltrFileSpecs);
             MatchCollection mc = r.Matches(path);
             
             if (mc.Count > 0)
@@ -497,7 +484,7 @@ namespace de_rentarix_freminder
                 }
             
             }
-            catch (PathTooLongException pe)
+            catch (PathTooLongException)
             {
                 Console.WriteLine(rm.GetString("Err_TooLongDirectoryName") + " : " + fileName + "(" + fileName.Length.ToString() + ")");
             }
@@ -521,7 +508,7 @@ namespace de_rentarix_freminder
             {
                 Console.WriteLine(rm.GetString("Err_NoFileAccess") + " : " + uae.Message);
             }
-            catch (PathTooLongException pe)
+            catch (PathTooLongException)
             {
                 Console.WriteLine(rm.GetString("Err_TooLongFileName") + " : " + currFile + " (" + currFile.Length.ToString() + ")");
             }
@@ -534,7 +521,6 @@ namespace de_rentarix_freminder
             string introMessageTxt;
 
             string eMailUserAddrTo = "";
-            string eMailAdminAddrTo = "";
             string eMailUserAddrFrom = Properties.Settings.Default.SenderEMail;
             string SMTPServer = Properties.Settings.Default.SMTPServer;
             string SMTPPort = Properties.Settings.Default.SMTPPort;
@@ -652,9 +638,7 @@ namespace de_rentarix_freminder
             {
                 TotalFolders =0;
                 TotalFiles = 0;
-                long rootDirSize = 0;
-
-                rootDirSize = processDirectory(StartDirectory);
+                processDirectory(StartDirectory);
                 sendEMailToRecipients();
             }
             else
@@ -671,8 +655,7 @@ namespace de_rentarix_freminder
         {
             // Set us up for language
 
-            string TempUIC;
-            TempUIC = Properties.Settings.Default.UI_Language;
+            string TempUIC = Properties.Settings.Default.UI_Language;
             // Only the first two letters of the setting are used as the culture name; an invalid
             // name leaves the system UI culture in place.
             if (TempUIC.ToLower() != "default" )
@@ -681,7 +664,7 @@ namespace de_rentarix_freminder
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo(getCultureString(TempUIC));
                 }
-                catch (System.Exception ush1) { }
+                catch (System.Exception) { }
             }  // if (TempUIC != "default" )
 
            DateTime rt1 = DateTime.Now;
