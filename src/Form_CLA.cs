@@ -73,11 +73,11 @@ namespace de_rentarix_freminder
     public Form_CLP CmdLine = new Form_CLP();
     public string MyOptions = "";
 
-    private static string getCultureString( string xx )
+    private static string getCultureString( string UILanguage )
     {
       // Keeps only the first two characters, so a setting of "de-DE" becomes "de". A value shorter
       // than two characters throws here, and the try block in the constructor catches it.
-      return xx.Substring( 0, 2 );
+      return UILanguage.Substring( 0, 2 );
     }
 
     public Form_CLA()
@@ -130,7 +130,7 @@ namespace de_rentarix_freminder
 
     }
 
-    private void button2_Click( object sender, EventArgs e )
+    private void button_chooseDir_Click( object sender, EventArgs e )
     {
       // The dialog result is ignored. Only a non-empty SelectedPath is copied, so the box is not
       // cleared when no folder was ever chosen.
@@ -363,7 +363,7 @@ namespace de_rentarix_freminder
       refreshCLP();
     }
 
-    private void checkBox_SizeBiggerThan_CheckedChanged(object sender, EventArgs e)
+    private void checkBox_filterFileSize_CheckedChanged(object sender, EventArgs e)
     {
       // The size value, relation and unit are enabled as a group.
       textBox_FileSize.Enabled
@@ -373,12 +373,12 @@ namespace de_rentarix_freminder
       refreshCLP();
     }
 
-    private void textBox_SizeBiggerThan_TextChanged(object sender, EventArgs e)
+    private void textBox_FileSize_TextChanged(object sender, EventArgs e)
     {
       refreshCLP();
     }
 
-    private void comboBox_SizeBiggerThanUnit_SelectedIndexChanged(object sender, EventArgs e)
+    private void comboBox_FileSizeUnit_SelectedIndexChanged(object sender, EventArgs e)
     {
       refreshCLP();
     }
@@ -825,7 +825,7 @@ namespace de_rentarix_freminder
       resources.ApplyResources(this.button_chooseDir, "button_chooseDir");
       this.button_chooseDir.Name = "button_chooseDir";
       this.button_chooseDir.UseVisualStyleBackColor = true;
-      this.button_chooseDir.Click += new System.EventHandler(this.button2_Click);
+      this.button_chooseDir.Click += new System.EventHandler(this.button_chooseDir_Click);
       this.button_chooseDir.Leave += new System.EventHandler(this.button_chooseDir_Leave);
       // 
       // checkBox_filterFileSize
@@ -833,14 +833,14 @@ namespace de_rentarix_freminder
       resources.ApplyResources(this.checkBox_filterFileSize, "checkBox_filterFileSize");
       this.checkBox_filterFileSize.Name = "checkBox_filterFileSize";
       this.checkBox_filterFileSize.UseVisualStyleBackColor = true;
-      this.checkBox_filterFileSize.CheckedChanged += new System.EventHandler(this.checkBox_SizeBiggerThan_CheckedChanged);
+      this.checkBox_filterFileSize.CheckedChanged += new System.EventHandler(this.checkBox_filterFileSize_CheckedChanged);
       this.checkBox_filterFileSize.Leave += new System.EventHandler(this.checkBox_filterFileSize_Leave);
       // 
       // textBox_FileSize
       // 
       resources.ApplyResources(this.textBox_FileSize, "textBox_FileSize");
       this.textBox_FileSize.Name = "textBox_FileSize";
-      this.textBox_FileSize.TextChanged += new System.EventHandler(this.textBox_SizeBiggerThan_TextChanged);
+      this.textBox_FileSize.TextChanged += new System.EventHandler(this.textBox_FileSize_TextChanged);
       this.textBox_FileSize.Leave += new System.EventHandler(this.textBox_FileSize_Leave);
       // 
       // comboBox_FileSizeUnit
@@ -854,7 +854,7 @@ namespace de_rentarix_freminder
             resources.GetString("comboBox_FileSizeUnit.Items3"),
             resources.GetString("comboBox_FileSizeUnit.Items4")});
       this.comboBox_FileSizeUnit.Name = "comboBox_FileSizeUnit";
-      this.comboBox_FileSizeUnit.SelectedIndexChanged += new System.EventHandler(this.comboBox_SizeBiggerThanUnit_SelectedIndexChanged);
+      this.comboBox_FileSizeUnit.SelectedIndexChanged += new System.EventHandler(this.comboBox_FileSizeUnit_SelectedIndexChanged);
       this.comboBox_FileSizeUnit.Leave += new System.EventHandler(this.comboBox_FileSizeUnit_Leave);
       // 
       // folderBrowserDialog_RootDirectory

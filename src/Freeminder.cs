@@ -80,35 +80,35 @@ namespace de_rentarix_freminder
         }
 
 
-        static String getCultureString(string xx)
+        static String getCultureString(string UILanguage)
         {
             // Throws ArgumentOutOfRangeException for strings shorter than two characters.
-            return xx.Substring(0, 2);
+            return UILanguage.Substring(0, 2);
         }
 
         static string getFileFilterRegEx(string WildCards)
         {
             // Empty parts, as from a trailing ';', are skipped; each part must match the whole path
             // and parts are joined with '|'.
-            string[] x = WildCards.Split(';'); // ['*.pdf'; '*.doc*']
+            string[] parts = WildCards.Split(';'); // ['*.pdf'; '*.doc*']
 
             string retval = "";
             bool first = true;
 
             
-            foreach (string s1 in x)
+            foreach (string part in parts)
             {
-                if (s1.Length > 0 )
+                if (part.Length > 0 )
                 {
                     // '*' stands for any text and '?' for one character; all else is literal.
-                    string s2 = Regex.Escape(s1).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
+                    string partRegEx = Regex.Escape(part).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
                     if (first == false)
                     {
-                        retval = retval + "|^" + s2;
+                        retval = retval + "|^" + partRegEx;
                     }
                     else
                     {
-                        retval = "^" + s2;
+                        retval = "^" + partRegEx;
                          first = false;
                     }
                 
@@ -461,7 +461,7 @@ namespace de_rentarix_freminder
             // Process the list of files found in the directory.
 
             TotalFolders++;
-            string fileName = "";
+            string currDirectory = "";
             string currFile = "";
             long dirLen = 0;
             long fileLen = 0; 
@@ -472,12 +472,12 @@ namespace de_rentarix_freminder
                 string[] subdirectoryEntries = Directory.GetDirectories(targetDirectory);
                 foreach (string subdirectory in subdirectoryEntries)
                 {
-                    fileName = subdirectory;
+                    currDirectory = subdirectory;
                     if (searchRecursively == true)
                     {
                         // fileLen keeps its last value when recursion is off, so dirLen then grows
                         // by zero for each subfolder.
-                        fileLen = processDirectory(fileName);
+                        fileLen = processDirectory(currDirectory);
 
                     }
                     dirLen = dirLen + fileLen;
@@ -486,18 +486,18 @@ namespace de_rentarix_freminder
             }
             catch (PathTooLongException)
             {
-                Console.WriteLine(rm.GetString("Err_TooLongDirectoryName") + " : " + fileName + "(" + fileName.Length.ToString() + ")");
+                Console.WriteLine(rm.GetString("Err_TooLongDirectoryName") + " : " + currDirectory + "(" + currDirectory.Length.ToString() + ")");
             }
             catch (System.UnauthorizedAccessException uae)
             {
-                Console.WriteLine(rm.GetString("Err_NoDirectoryAccess") + " : " + fileName + uae.Message);
+                Console.WriteLine(rm.GetString("Err_NoDirectoryAccess") + " : " + currDirectory + uae.Message);
             }
             try
             {
                 string[] fileEntries = Directory.GetFiles(targetDirectory);
-                foreach (string fileNameX in fileEntries)
+                foreach (string fileName in fileEntries)
                 {
-                    currFile = fileNameX;
+                    currFile = fileName;
                     fileLen = processFile(currFile);
 
                     dirLen = dirLen + fileLen;
@@ -520,8 +520,8 @@ namespace de_rentarix_freminder
         {
             string introMessageTxt;
 
-            string eMailUserAddrTo = "";
-            string eMailUserAddrFrom = Properties.Settings.Default.SenderEMail;
+            string eMailAddrTo = "";
+            string eMailAddrFrom = Properties.Settings.Default.SenderEMail;
             string SMTPServer = Properties.Settings.Default.SMTPServer;
             string SMTPPort = Properties.Settings.Default.SMTPPort;
 
@@ -529,7 +529,7 @@ namespace de_rentarix_freminder
             string SMTPAuthPassword = Properties.Settings.Default.SmtpAuthPassword;
             string introSubject = "";
 
-            if (eMailUserAddrFrom.Length == 0)
+            if (eMailAddrFrom.Length == 0)
             {
                 Console.WriteLine( rm.GetString("Err_CheckSMTPSettings"));
                 return;
@@ -571,19 +571,19 @@ namespace de_rentarix_freminder
 
                 if (i == 1)
                 {
-                    eMailUserAddrTo = EMailUser;
+                    eMailAddrTo = EMailUser;
                 }
 
                 if (i == 2)
                 {
-                    eMailUserAddrTo = EMailAdmin;
+                    eMailAddrTo = EMailAdmin;
                 }
 
-                if (eMailUserAddrTo != null && eMailUserAddrTo.Length > 0)
+                if (eMailAddrTo != null && eMailAddrTo.Length > 0)
                 {
                     try
                     {
-                        using (MailMessage email = new MailMessage(eMailUserAddrFrom, eMailUserAddrTo, introSubject, MessageText))
+                        using (MailMessage email = new MailMessage(eMailAddrFrom, eMailAddrTo, introSubject, MessageText))
                         // Convert.ToInt32 throws FormatException on a non-numeric port setting,
                         // which this catch does not handle.
                         using (SmtpClient emailClient = new SmtpClient(SMTPServer, Convert.ToInt32(SMTPPort)))
@@ -617,7 +617,7 @@ namespace de_rentarix_freminder
                     }
 
                     // No errors 
-                    Console.WriteLine(rm.GetString("Msg_SentSuccessfully") + " " + eMailUserAddrTo + "...");
+                    Console.WriteLine(rm.GetString("Msg_SentSuccessfully") + " " + eMailAddrTo + "...");
                 }
             }
         } 
